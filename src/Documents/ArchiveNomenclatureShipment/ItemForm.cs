@@ -7,10 +7,8 @@ namespace Correspondence.Documents.ArchiveNomenclatureShipment
 	using System.Xml.Serialization;
 
 	using C2;
-	using C2.Xml;
 	using C2.Win.Forms;
 	using C1.Win.C1Command;
-	using C1.Win.C1FlexGrid;
 	using C1.Win.C1Input;
 	using C2.Win.TablePart;
 	using C2.Win.TextBoxControl;

@@ -43,6 +43,7 @@ namespace Correspondence.Documents.LetterOutgoing
         private C1.Win.C1Input.C1Button c1ButtonAnswerFind;
         private C2.Frame.UI.TextBoxBasis textBoxRefBasis;
         private bool _ContextCreate;
+        private string _TextFilter;
 
 
 		protected override void C2OnProcessBasis()
@@ -810,6 +811,15 @@ namespace Correspondence.Documents.LetterOutgoing
         public ItemForm()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Opens the form with the opener's text filter for the addressees, in create context or not.
+        /// </summary>
+        public ItemForm(string textFilter, bool contextCreate) : this()
+        {
+            this._TextFilter = textFilter;
+            this._ContextCreate = contextCreate;
         }
 
         #region «акрытые и защищЄнные методы
