@@ -96,6 +96,11 @@ namespace Correspondence.Tests
 
             Assert.Equal(TextFilter + " AND @@@Link [" + Kind.LinkAddresseeCorrespondent + "]",
                 Find<CatalogList>(form, "addresseesCatalogList").Basis.Filter);
+
+            var withoutText = new ItemForm(null, true);
+            forms.Add(withoutText);
+            withoutText.Basis = letter;
+            Assert.Equal("@@@Link [" + Kind.LinkAddresseeCorrespondent + "]", Find<CatalogList>(withoutText, "addresseesCatalogList").Basis.Filter);
         }
 
         [Fact]

@@ -67,11 +67,11 @@ namespace Correspondence.Documents.LetterOutgoing
             // appended, so repeated calls do not stack extra AND clauses.
             this.addresseesCatalogList.Basis.Filter = this._TextFilter;
             // Only in create context are addressees limited to those joined by the
-            // LinkAddresseeCorrespondent link.
+            // LinkAddresseeCorrespondent link; with no text filter the link clause stands alone.
             if (this._ContextCreate)
             {
                 Guid[] l = new Guid[] { Kind.LinkAddresseeCorrespondent };
-                this.addresseesCatalogList.Basis.Filter = this.addresseesCatalogList.Basis.Filter + " AND @@@Link [" + l.ToParamString() + "]";
+                this.addresseesCatalogList.Basis.Filter = (string.IsNullOrEmpty(this._TextFilter) ? "" : this._TextFilter + " AND ") + "@@@Link [" + l.ToParamString() + "]";
             }
         }
 
