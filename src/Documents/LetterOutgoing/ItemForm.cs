@@ -822,7 +822,7 @@ namespace Correspondence.Documents.LetterOutgoing
             this._ContextCreate = contextCreate;
         }
 
-        #region «акрытые и защищЄнные методы
+        #region Закрытые и защищённые методы
 
         /// <summary>
         /// Opens the Work object of the addressee row under the cursor. A missing form basis, row
