@@ -70,8 +70,7 @@ namespace Correspondence.Documents.LetterOutgoing
             // LinkAddresseeCorrespondent link; with no text filter the link clause stands alone.
             if (this._ContextCreate)
             {
-                Guid[] l = new Guid[] { Kind.LinkAddresseeCorrespondent };
-                this.addresseesCatalogList.Basis.Filter = (string.IsNullOrEmpty(this._TextFilter) ? "" : this._TextFilter + " AND ") + "@@@Link [" + l.ToParamString() + "]";
+                this.addresseesCatalogList.Basis.Filter = (string.IsNullOrEmpty(this._TextFilter) ? "" : this._TextFilter + " AND ") + "@@@Link [" + new Guid[] { Kind.LinkAddresseeCorrespondent }.ToParamString() + "]";
             }
         }
 
@@ -851,9 +850,9 @@ namespace Correspondence.Documents.LetterOutgoing
             if (basSelect == null) return;
             basSelect = basSelect.FindRelatedBasisByLinkKind(Kind.LinkAddresseeReader);
             if (basSelect == null) return;
-            ObjectBase o = basSelect.Parent;
-            if (o == null) return;
-            o.Navigate();
+            ObjectBase parent = basSelect.Parent;
+            if (parent == null) return;
+            parent.Navigate();
         }
 
         #endregion
