@@ -175,7 +175,6 @@ namespace Correspondence.Documents.LetterOutgoing
             this.buttonForm.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("buttonForm.TextAlign")));
             this.buttonForm.TextDetached = ((bool)(resources.GetObject("buttonForm.TextDetached")));
             this.buttonForm.TextVisible = ((bool)(resources.GetObject("buttonForm.TextVisible")));
-            this.buttonForm.UseMnemonic = ((bool)(resources.GetObject("buttonForm.UseMnemonic")));
             this.buttonForm.VisibleBounds = ((System.Drawing.Rectangle)(resources.GetObject("buttonForm.VisibleBounds")));
             this.buttonForm.Visible = ((bool)(resources.GetObject("buttonForm.Visible")));
             this.buttonForm.UseMnemonic = true;
