@@ -136,14 +136,14 @@ namespace Correspondence.Documents.ArchiveNomenclatureShipment
             this.txtTask.ReadOnly = true;
             this.txtTask.TabIndex = 16;
             // txtNote
-            this.txtNote.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtNote.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.txtNote.Location = new System.Drawing.Point(7, 147);
             this.txtNote.Size = new System.Drawing.Size(371, 41);
             this.txtNote.Tag = "Note";
             this.txtNote.VisualStyleBase = C1.Win.C1Input.VisualStyle.Office2010Black;
             // txtDate
             this.txtDate.AutoSize = false;
-            this.txtDate.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtDate.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.txtDate.Location = new System.Drawing.Point(229, 7);
             // Each 9 stands for one digit, giving two digits, two digits and four digits separated
             // by slashes, ten characters in all.
@@ -158,7 +158,7 @@ namespace Correspondence.Documents.ArchiveNomenclatureShipment
             this.c1Button1.VisualStyle = C1.Win.C1Input.VisualStyle.Office2010Black;
             this.c1Button1.Click += new System.EventHandler(this.c1Button1_Click);
             // c1Button2
-            this.c1Button2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.c1Button2.BackColor = System.Drawing.Color.FromArgb(255, 255, 192);
             this.c1Button2.Location = new System.Drawing.Point(457, 468);
             this.c1Button2.TabIndex = 20;
             this.c1Button2.VisualStyle = C1.Win.C1Input.VisualStyle.Office2010Black;
